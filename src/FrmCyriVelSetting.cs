@@ -1,0 +1,230 @@
+using Newtonsoft.Json;
+using Sunny.UI;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Obsalin
+{
+    public partial class FrmCyriVelSetting : UIEditForm
+    {
+        AppSession Session;
+        bool SdhInit = false;
+
+        private System.ComponentModel.IContainer components = null;
+        private UITabControl Tab1;
+        private TabPage TabOptions;
+        private TabPage TabFilters;
+        private UITextBox FilterUrls;
+        private UILabel LblFilterUrls;
+        private UILabel LblSecond1;
+        private UITextBox IntervalListMin;
+        private UILabel LblIntervalList;
+        private UILabel uiLabel11;
+        private UITextBox IntervalListMax;
+        private UILabel uiLabel7;
+        private UITextBox IntervalNextPageMax;
+        private UILabel LblSecond2;
+        private UITextBox IntervalNextPageMin;
+        private UILabel LblIntervalNextPage;
+        private UILabel uiLabel1;
+        private UITextBox IntervalDetailMax;
+        private UILabel LblSecond3;
+        private UITextBox IntervalDetailMin;
+        private UILabel LblIntervalDetail;
+        private UISymbolButton BtnReset;
+        private UITextBox Password;
+        private UILabel LblPassword;
+        private UITextBox Username;
+        private UILabel LblUsername;
+        private UILabel LblLogin;
+        private UILabel LblInterval;
+        private UILabel LblOptions;
+        private UICheckBox IsSaveOnlyHasPhone;
+        private UILabel FilterPhoneInitialInfo;
+        private UITextBox FilterPhoneInitial;
+        private UILabel LblPhoneFormat;
+        private UILabel LblFilterPhoneInitial;
+        private UIComboBox PhoneFormat;
+
+        #region Init
+
+        public FrmCyriVelSetting(AppSession session)
+        {
+            InitializeComponent();
+
+            Session = session;
+
+            TabOptions.BackColor = BackColor;
+            TabFilters.BackColor = BackColor;
+
+            App.TranslateForms.Add(this);
+            TranslateForm();
+        }
+
+        #endregion
+
+        #region ===================== Life Cycles =====================
+
+        private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.PhoneFormat = PhoneFormat.Text;
+            if (SdhInit) SetFilterPhoneInitial();
+        }
+
+        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        {
+            SetCfg(Session.Cfg);
+            SdhInit = true;
+            SetFilterPhoneInitial();
+        }
+
+        private void BtnReset_Click(object sender, EventArgs e)
+        {
+            var newCfg = new AppSettings();
+            SetCfg(newCfg);
+        }
+
+        private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            int interval = 0;
+            try
+            {
+                Session.Cfg.PhoneFormat = PhoneFormat.Text;
+                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
+                interval = 2;
+
+                if (IntervalListMin.Text == "0") IntervalListMin.Text = "1";
+                if (IntervalListMax.Text == "0") IntervalListMax.Text = "1";
+                if (IntervalNextPageMin.Text == "0") IntervalNextPageMin.Text = "1";
+                if (IntervalNextPageMax.Text == "0") IntervalNextPageMax.Text = "1";
+                if (IntervalDetailMin.Text == "0") IntervalDetailMin.Text = "1";
+                if (IntervalDetailMax.Text == "0") IntervalDetailMax.Text = "1";
+                if (FilterUrls.Text.Right(1) == ",]") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
+                interval = 3;
+
+                Session.Cfg.Username = Username.Text;
+                Session.Cfg.Password = Password.Text.EncryptRSA("RSA_KEY_PLACEHOLDER");
+
+                Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+
+                Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
+                Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
+                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
+                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
+                Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
+                Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Session.Cfg.FilterUrls = FilterUrls.Text;
+
+                Session.LastUpdate = DateTime.Now;
+            }
+            catch (Exception ex)
+            {
+                App.Debug($"interval:{interval}  {ex.Message}", "FrmInstagramSetting.btnOK_Click()");
+            }
+        }
+
+        #endregion
+
+        private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit) SetFilterPhoneInitial();
+        }
+
+
+
+        #region ===================== Other Methods =====================
+
+        public void SetCfg(AppSettings cfg)
+        {
+            Username.Text = cfg.Username;
+            Password.Text = "";
+            FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
+            PhoneFormat.SelectedIndex = PhoneFormat.FindStringExact(cfg.PhoneFormat);
+
+            //===============
+            if (string.IsNullOrEmpty(cfg.Password) == false)
+                Password.Text = cfg.Password.DecryptRSA("RSA_KEY_PLACEHOLDER");
+            IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
+
+            IntervalListMin.Text = cfg.IntervalListMin.ToString();
+            IntervalListMax.Text = cfg.IntervalListMax.ToString();
+            IntervalNextPageMin.Text = cfg.IntervalNextPageMin.ToString();
+            IntervalNextPageMax.Text = cfg.IntervalNextPageMax.ToString();
+            IntervalDetailMin.Text = cfg.IntervalDetailMin.ToString();
+            IntervalDetailMax.Text = cfg.IntervalDetailMax.ToString();
+            FilterUrls.Text = cfg.FilterUrls;
+        }
+
+        public void TranslateForm()
+        {
+            var ct = BaseConfig<CT>.Current;
+            Text = ct.Options;
+
+            TabOptions.Text = ct.Options;
+            TabFilters.Text = ct.Filters;
+
+            LblLogin.Text = ct.Login;
+            LblUsername.Text = ct.Username;
+            LblPassword.Text = ct.Password;
+            LblOptions.Text = ct.Options;
+            IsSaveOnlyHasPhone.Text = ct.IsSaveOnlyHasPhone;
+
+            LblInterval.Text = ct.Interval;
+            LblIntervalList.Text = ct.GetDetail;
+            LblIntervalNextPage.Text = ct.NextPage;
+            LblIntervalDetail.Text = ct.GetDetail;
+            LblSecond1.Text = ct.Seconds;
+            LblSecond2.Text = ct.Seconds;
+            LblSecond3.Text = ct.Seconds;
+
+            LblFilterUrls.Text = ct.FilterBlockedUrls;
+            BtnReset.Text = ct.ResetDefault;
+        }
+
+        #endregion
+
+        public void SetFilterPhoneInitial()
+        {
+            string extra = "";
+            try
+            {
+                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(" ", "");
+                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
+                if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
+                {
+                    string str = PhoneFormat.Text.GetBetween("<ڵ>", "<ص>");
+                    if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
+                    {
+                        var strs = FilterPhoneInitial.Text.Split(".", StringSplitOptions.None);
+                        List<string> newStrs = new List<string>();
+                        foreach (var s in strs)
+                        {
+                            newStrs.Add(str + s + "&");
+                        }
+                        extra = string.Join("||", newStrs);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                App.Debug("extra:" + ex.Message, "SetFilterPhoneInitial");
+            }
+            FilterPhoneInitialInfo.Text = extra + " " + BaseConfig<CT>.Current.PhoneInitial;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,147 @@
+/*
+ * Holds a showroom address and its coordinates as string properties filled from JSON and reached
+ * through OlxUserData.showroom_address. The DebuggerBrowsable attributes hide the private backing
+ * fields in the debugger, so only the public properties show there. Binding goes by property name,
+ * so JSON keys must match names such as addressLine1, city and state, not backing field names such
+ * as first_lineField.
+ */
+using System.Diagnostics;
+
+namespace Obsalin
+{
+    public class OlxShowroomAddress
+    {
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string PincodeValue;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string city_nameField;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string first_lineField;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string latitudeField;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string localityField;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string longitudeField;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string second_lineField;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string state_nameField;
+
+        /// <summary>
+        /// The only capitalised property; Newtonsoft.Json matches names case-insensitively by
+        /// default, so a lowercase pincode key still binds here.
+        /// </summary>
+        public string Pincode
+        {
+            get
+            {
+                return this.PincodeValue;
+            }
+            set
+            {
+                this.PincodeValue = value;
+            }
+        }
+
+        public string addressLine1
+        {
+            get
+            {
+                return this.first_lineField;
+            }
+            set
+            {
+                this.first_lineField = value;
+            }
+        }
+
+        public string addressLine2
+        {
+            get
+            {
+                return this.second_lineField;
+            }
+            set
+            {
+                this.second_lineField = value;
+            }
+        }
+
+        public string locality
+        {
+            get
+            {
+                return this.localityField;
+            }
+            set
+            {
+                this.localityField = value;
+            }
+        }
+
+        public string city
+        {
+            get
+            {
+                return this.city_nameField;
+            }
+            set
+            {
+                this.city_nameField = value;
+            }
+        }
+
+        public string state
+        {
+            get
+            {
+                return this.state_nameField;
+            }
+            set
+            {
+                this.state_nameField = value;
+            }
+        }
+
+        /// <summary>
+        /// Stored as a string, so callers must parse it before use; parsing "19.07" with a culture
+        /// whose decimal separator is a comma misreads it, so use CultureInfo.InvariantCulture.
+        /// </summary>
+        public string latitude
+        {
+            get
+            {
+                return this.latitudeField;
+            }
+            set
+            {
+                this.latitudeField = value;
+            }
+        }
+
+        /// <summary>
+        /// Parsed the same way as latitude; a null or empty value means there is no coordinate, and
+        /// parsing it fails.
+        /// </summary>
+        public string longitude
+        {
+            get
+            {
+                return this.longitudeField;
+            }
+            set
+            {
+                this.longitudeField = value;
+            }
+        }
+    }
+}
