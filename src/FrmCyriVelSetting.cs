@@ -105,7 +105,7 @@ namespace Obsalin
                 if (IntervalNextPageMax.Text == "0") IntervalNextPageMax.Text = "1";
                 if (IntervalDetailMin.Text == "0") IntervalDetailMin.Text = "1";
                 if (IntervalDetailMax.Text == "0") IntervalDetailMax.Text = "1";
-                if (FilterUrls.Text.Right(1) == ",]") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
+                if (FilterUrls.Text.Right(1) == ",") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
                 interval = 3;
 
                 Session.Cfg.Username = Username.Text;
@@ -176,7 +176,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = ct.IsSaveOnlyHasPhone;
 
             LblInterval.Text = ct.Interval;
-            LblIntervalList.Text = ct.GetDetail;
+            LblIntervalList.Text = ct.GetList;
             LblIntervalNextPage.Text = ct.NextPage;
             LblIntervalDetail.Text = ct.GetDetail;
             LblSecond1.Text = ct.Seconds;

@@ -1,0 +1,9 @@
+/*
+ * One scraped lead, an item of AppSession.Results.
+ */
+namespace Obsalin
+{
+    public class Lead
+    {
+    }
+}

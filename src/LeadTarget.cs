@@ -1,0 +1,9 @@
+/*
+ * One target to scrape, an item of AppSession.Targets.
+ */
+namespace Obsalin
+{
+    public class LeadTarget
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/*
+ * One log entry of a run, an item of AppSession.Logs.
+ */
+namespace Obsalin
+{
+    public class Log
+    {
+    }
+}
