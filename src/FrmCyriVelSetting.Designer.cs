@@ -174,6 +174,7 @@ namespace Obsalin
             this.FilterPhoneInitialInfo.Location = new System.Drawing.Point(170, 228);
             this.FilterPhoneInitialInfo.Name = "FilterPhoneInitialInfo";
             this.FilterPhoneInitialInfo.Size = new System.Drawing.Size(380, 20);
+            this.FilterPhoneInitialInfo.UseMnemonic = false;
             // 
             // LblInterval
             // 
