@@ -107,6 +107,9 @@ namespace Obsalin
                 if (IntervalDetailMax.Text == "0") IntervalDetailMax.Text = "1";
                 if (FilterUrls.Text.Right(1) == ",") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
                 interval = 3;
+                // Every interval is read before a setting is written, so one that is no number changes nothing.
+                foreach (var box in new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax })
+                    Convert.ToInt32(box.Text);
 
                 Session.Cfg.Username = Username.Text;
                 Session.Cfg.Password = Password.Text.EncryptRSA("RSA_KEY_PLACEHOLDER");
@@ -121,11 +124,13 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
 
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
                 App.Debug($"interval:{interval}  {ex.Message}", "FrmInstagramSetting.btnOK_Click()");
+                DialogResult = DialogResult.None;
+                ShowErrorTip(ex.Message);
             }
         }
 

@@ -1,7 +1,8 @@
 /*
  * Stand-in for the Sunny.UI control library, which NuGet here does not serve. Each control is a
  * plain subclass of the matching Windows Forms control; UIEditForm is a Form with OK and Cancel
- * buttons, and BaseConfig<T>.Current holds the one shared instance of T.
+ * buttons that shows an error as a tooltip above OK, where an error shown by the OK handlers keeps
+ * the form open, and BaseConfig<T>.Current holds the one shared instance of T.
  */
 using System;
 using System.Drawing;
@@ -37,10 +38,12 @@ namespace Sunny.UI
     {
         protected Button btnOK;
         private Button btnCancel;
+        private ToolTip errorTip = new ToolTip();
+        private bool errorShown;
 
         public UIEditForm()
         {
-            btnOK = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK };
+            btnOK = new OkButton { Name = "btnOK", Text = "OK" };
             btnCancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
             Controls.Add(btnOK);
             Controls.Add(btnCancel);
@@ -53,6 +56,27 @@ namespace Sunny.UI
             btnOK.Location = new Point(ClientSize.Width - 170, ClientSize.Height - 35);
             btnCancel.Location = new Point(ClientSize.Width - 85, ClientSize.Height - 35);
             base.OnLoad(e);
+        }
+
+        public void ShowErrorTip(string text)
+        {
+            errorShown = true;
+            errorTip.Show(text, this, btnOK.Left, btnOK.Top - 30, 3000);
+        }
+
+        // The OK button: runs the form's OK handlers, then closes the form with OK unless one showed an error.
+        private class OkButton : Button
+        {
+            protected override void OnClick(EventArgs e)
+            {
+                var form = (UIEditForm)FindForm();
+                form.errorShown = false;
+                base.OnClick(e);
+                if (!form.errorShown)
+                {
+                    form.DialogResult = DialogResult.OK;
+                }
+            }
         }
     }
 

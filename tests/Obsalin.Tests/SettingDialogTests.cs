@@ -158,7 +158,7 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void OkLogsANonNumberIntervalWithoutThrowing()
+        public void OkWithANonNumberIntervalKeepsTheDialogOpenAndWritesNothing()
         {
             var session = new AppSession("c", "n", new AppSettings { FilterUrls = "old.com" });
             var console = Console.Out;
@@ -168,9 +168,12 @@ namespace Obsalin.Tests
             {
                 using (var form = Open(session))
                 {
+                    Get<TextBox>(form, "Username").Text = "budi";
                     Get<TextBox>(form, "IntervalNextPageMax").Text = "abc";
                     Get<TextBox>(form, "FilterUrls").Text = "new.com";
                     Get<Button>(form, "btnOK").PerformClick();
+
+                    Assert.Equal(DialogResult.None, form.DialogResult);
                 }
             }
             finally
@@ -180,6 +183,7 @@ namespace Obsalin.Tests
 
             Assert.Contains("interval:3", log.ToString());
             Assert.Equal("old.com", session.Cfg.FilterUrls);
+            Assert.Equal("", session.Cfg.Username);
         }
     }
 }
