@@ -302,7 +302,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Controls.Add(this.BtnReset);
             this.Name = "FrmCyriVelSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmCyriVelSetting_Load);
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);

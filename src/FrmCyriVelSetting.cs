@@ -72,7 +72,7 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmCyriVelSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
@@ -128,7 +128,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                App.Debug($"interval:{interval}  {ex.Message}", "FrmInstagramSetting.btnOK_Click()");
+                App.Debug($"interval:{interval}  {ex.Message}", "FrmCyriVelSetting.btnOK_Click()");
                 DialogResult = DialogResult.None;
                 ShowErrorTip(ex.Message);
             }
