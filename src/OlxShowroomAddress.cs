@@ -3,7 +3,7 @@
  * through OlxUserData.showroom_address. The DebuggerBrowsable attributes hide the private backing
  * fields in the debugger, so only the public properties show there. Binding goes by property name,
  * so JSON keys must match names such as addressLine1, city and state, not backing field names such
- * as first_lineField.
+ * as addressLine1Field.
  */
 using System.Diagnostics;
 
@@ -13,13 +13,13 @@ namespace Obsalin
     {
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string PincodeValue;
+        private string pincodeField;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string city_nameField;
+        private string cityField;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string first_lineField;
+        private string addressLine1Field;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string latitudeField;
@@ -31,10 +31,10 @@ namespace Obsalin
         private string longitudeField;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string second_lineField;
+        private string addressLine2Field;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string state_nameField;
+        private string stateField;
 
         /// <summary>
         /// The only capitalised property; Newtonsoft.Json matches names case-insensitively by
@@ -44,11 +44,11 @@ namespace Obsalin
         {
             get
             {
-                return this.PincodeValue;
+                return this.pincodeField;
             }
             set
             {
-                this.PincodeValue = value;
+                this.pincodeField = value;
             }
         }
 
@@ -56,11 +56,11 @@ namespace Obsalin
         {
             get
             {
-                return this.first_lineField;
+                return this.addressLine1Field;
             }
             set
             {
-                this.first_lineField = value;
+                this.addressLine1Field = value;
             }
         }
 
@@ -68,11 +68,11 @@ namespace Obsalin
         {
             get
             {
-                return this.second_lineField;
+                return this.addressLine2Field;
             }
             set
             {
-                this.second_lineField = value;
+                this.addressLine2Field = value;
             }
         }
 
@@ -92,11 +92,11 @@ namespace Obsalin
         {
             get
             {
-                return this.city_nameField;
+                return this.cityField;
             }
             set
             {
-                this.city_nameField = value;
+                this.cityField = value;
             }
         }
 
@@ -104,11 +104,11 @@ namespace Obsalin
         {
             get
             {
-                return this.state_nameField;
+                return this.stateField;
             }
             set
             {
-                this.state_nameField = value;
+                this.stateField = value;
             }
         }
 

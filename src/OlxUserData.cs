@@ -10,7 +10,7 @@ namespace Obsalin
 {
     public class OlxUserData
     {
-        private string aboutValue;
+        private string aboutField;
 
         private bool anonymousField;
 
@@ -28,11 +28,7 @@ namespace Obsalin
 
         private string langField;
 
-        /// <summary>
-        /// Backs the locations property even though the names differ; JSON binding uses only the
-        /// property name, so this field name has no effect on which key is read.
-        /// </summary>
-        private object localitiesField;
+        private object locationsField;
 
         private string nameField;
 
@@ -48,11 +44,11 @@ namespace Obsalin
         {
             get
             {
-                return this.aboutValue;
+                return this.aboutField;
             }
             set
             {
-                this.aboutValue = value;
+                this.aboutField = value;
             }
         }
 
@@ -173,11 +169,11 @@ namespace Obsalin
         {
             get
             {
-                return this.localitiesField;
+                return this.locationsField;
             }
             set
             {
-                this.localitiesField = value;
+                this.locationsField = value;
             }
         }
 
